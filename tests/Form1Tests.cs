@@ -15,16 +15,18 @@ namespace HandySites.Tests
         private Form1 form;
         private string browserLog;
 
+        [TestFixtureSetUp]
+        public void PutStubsOnPath()
+        {
+            // The stand-in browsers in stubs/ come first on PATH.
+            string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../stubs"));
+            Environment.SetEnvironmentVariable("PATH", stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
+        }
+
         [SetUp]
         public void OpenForm()
         {
-            // The stand-in browsers in stubs/ come first on PATH and write to a log of this test.
-            string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../stubs"));
-            string path = Environment.GetEnvironmentVariable("PATH");
-            if (!path.StartsWith(stubs + ":"))
-            {
-                Environment.SetEnvironmentVariable("PATH", stubs + ":" + path);
-            }
+            // Each test has a browser log of its own.
             browserLog = Path.GetTempFileName();
             File.Delete(browserLog);
             Environment.SetEnvironmentVariable("BROWSER_LOG", browserLog);
